@@ -32,6 +32,20 @@ namespace TORDELIO
         }
         void OContinueX(object sender, PlayerIndexEventArgs e)
         {
+            NextArea();
+
+            // Both pause flags are set before exiting, the same pair BacktoGame sets, so the game
+            // resumes in the new area.
+            MainMenuScreen.gameIspaused = 3;
+            MainMenuScreen.ispauseda = 0;
+            ExitScreen();
+        }
+
+        /// <summary>
+        /// Moves to the next area at its first card; the pause menu's area entry uses it too.
+        /// </summary>
+        internal static void NextArea()
+        {
 
             // Area cycles through 0 to 5; from 5 it wraps back to 0, e.g. 4 becomes 5, 5 becomes
             // 0.
@@ -99,12 +113,6 @@ namespace TORDELIO
             {
                 MainMenuScreen.ItemNumber = 0;
             }
-
-            // Both pause flags are set before exiting, the same pair BacktoGame sets, so the game
-            // resumes in the new area.
-            MainMenuScreen.gameIspaused = 3;
-            MainMenuScreen.ispauseda = 0;
-            ExitScreen();
         }
 
         void OBuyMeX(object sender, PlayerIndexEventArgs e)
@@ -174,17 +182,34 @@ namespace TORDELIO
             MainMenuScreen.ispauseda = 0;
             ExitScreen();
         }
+
+        /// <summary>
+        /// Cancelling the prompt (B, Back or Escape) resumes the game.
+        /// </summary>
+        protected override void OnCancel(PlayerIndex playerIndex)
+        {
+            BacktoGame(this, new PlayerIndexEventArgs(playerIndex));
+        }
+
         /// <summary>
         /// Resets menu state, then replaces every screen with the background and main menu through
         /// a non-slow loading screen.
         /// </summary>
         void QuitGameMenuEntrySelected(object sender, PlayerIndexEventArgs e)
         {
+            QuitToMainMenu(ScreenManager);
+        }
+
+        /// <summary>
+        /// The quit itself; the pause menu's main menu entry uses it too.
+        /// </summary>
+        internal static void QuitToMainMenu(ScreenManager screenManager)
+        {
             MainMenuScreen.menuselected = 0;
             GameplayScreen.bobx = 1;
 
 
-            LoadingScreen.Load(ScreenManager, false, null,
+            LoadingScreen.Load(screenManager, false, null,
                 new BackgroundScreen(),
                 new MainMenuScreen());
         }

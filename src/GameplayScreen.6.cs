@@ -1576,7 +1576,7 @@ namespace TORDELIO
                                                                                                                                         else
                                                                                                                                         {
                                                                                                                                             MainMenuScreen.Area = 5L;
-                                                                                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A5R01;
+                                                                                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A6R01;
                                                                                                                                             MainMenuScreen.RandomNum = 1L;
                                                                                                                                         }
                                                                                                                                     }
@@ -1620,77 +1620,77 @@ namespace TORDELIO
                                     // to 1.
                                     if (MainMenuScreen.RandomNum.Equals(0L) == true)
                                     {
-                                        MainMenuScreen.ItemNumber = MainMenuScreen.A4R01;
+                                        MainMenuScreen.ItemNumber = MainMenuScreen.A6R01;
                                         MainMenuScreen.RandomNum += 1L;
                                     }
                                     else
                                     {
                                         if (MainMenuScreen.RandomNum.Equals(1L) == true)
                                         {
-                                            MainMenuScreen.ItemNumber = MainMenuScreen.A4R02;
+                                            MainMenuScreen.ItemNumber = MainMenuScreen.A6R02;
                                             MainMenuScreen.RandomNum += 1L;
                                         }
                                         else
                                         {
                                             if (MainMenuScreen.RandomNum.Equals(2L) == true)
                                             {
-                                                MainMenuScreen.ItemNumber = MainMenuScreen.A4R03;
+                                                MainMenuScreen.ItemNumber = MainMenuScreen.A6R03;
                                                 MainMenuScreen.RandomNum += 1L;
                                             }
                                             else
                                             {
                                                 if (MainMenuScreen.RandomNum.Equals(3L) == true)
                                                 {
-                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A4R04;
+                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A6R04;
                                                     MainMenuScreen.RandomNum += 1L;
                                                 }
                                                 else
                                                 {
                                                     if (MainMenuScreen.RandomNum.Equals(4L) == true)
                                                     {
-                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A4R05;
+                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A6R05;
                                                         MainMenuScreen.RandomNum += 1L;
                                                     }
                                                     else
                                                     {
                                                         if (MainMenuScreen.RandomNum.Equals(5L) == true)
                                                         {
-                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A4R06;
+                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A6R06;
                                                             MainMenuScreen.RandomNum += 1L;
                                                         }
                                                         else
                                                         {
                                                             if (MainMenuScreen.RandomNum.Equals(6L) == true)
                                                             {
-                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A4R07;
+                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A6R07;
                                                                 MainMenuScreen.RandomNum += 1L;
                                                             }
                                                             else
                                                             {
                                                                 if (MainMenuScreen.RandomNum.Equals(7L) == true)
                                                                 {
-                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A4R08;
+                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A6R08;
                                                                     MainMenuScreen.RandomNum += 1L;
                                                                 }
                                                                 else
                                                                 {
                                                                     if (MainMenuScreen.RandomNum.Equals(8L) == true)
                                                                     {
-                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A4R09;
+                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A6R09;
                                                                         MainMenuScreen.RandomNum += 1L;
                                                                     }
                                                                     else
                                                                     {
                                                                         if (MainMenuScreen.RandomNum.Equals(9L) == true)
                                                                         {
-                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A4R10;
+                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A6R10;
                                                                             MainMenuScreen.RandomNum += 1L;
                                                                         }
                                                                         else
                                                                         {
                                                                             if (MainMenuScreen.RandomNum.Equals(10L) == true)
                                                                             {
-                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A4R11;
+                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A6R11;
                                                                                 MainMenuScreen.RandomNum += 1L;
                                                                             }
                                                                             else
@@ -1699,98 +1699,98 @@ namespace TORDELIO
                                                                                 // test comes at position 25.
                                                                                 if (MainMenuScreen.RandomNum.Equals(11L) == true)
                                                                                 {
-                                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A4R12;
+                                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A6R12;
                                                                                     MainMenuScreen.RandomNum += 1L;
                                                                                 }
                                                                                 else
                                                                                 {
                                                                                     if (MainMenuScreen.RandomNum.Equals(12L) == true)
                                                                                     {
-                                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A4R13;
+                                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A6R13;
                                                                                         MainMenuScreen.RandomNum += 1L;
                                                                                     }
                                                                                     else
                                                                                     {
                                                                                         if (MainMenuScreen.RandomNum.Equals(13L) == true)
                                                                                         {
-                                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A4R14;
+                                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A6R14;
                                                                                             MainMenuScreen.RandomNum += 1L;
                                                                                         }
                                                                                         else
                                                                                         {
                                                                                             if (MainMenuScreen.RandomNum.Equals(14L) == true)
                                                                                             {
-                                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A4R15;
+                                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A6R15;
                                                                                                 MainMenuScreen.RandomNum += 1L;
                                                                                             }
                                                                                             else
                                                                                             {
                                                                                                 if (MainMenuScreen.RandomNum.Equals(15L) == true)
                                                                                                 {
-                                                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A4R16;
+                                                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A6R16;
                                                                                                     MainMenuScreen.RandomNum += 1L;
                                                                                                 }
                                                                                                 else
                                                                                                 {
                                                                                                     if (MainMenuScreen.RandomNum.Equals(16L) == true)
                                                                                                     {
-                                                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A4R17;
+                                                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A6R17;
                                                                                                         MainMenuScreen.RandomNum += 1L;
                                                                                                     }
                                                                                                     else
                                                                                                     {
                                                                                                         if (MainMenuScreen.RandomNum.Equals(17L) == true)
                                                                                                         {
-                                                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A4R18;
+                                                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A6R18;
                                                                                                             MainMenuScreen.RandomNum += 1L;
                                                                                                         }
                                                                                                         else
                                                                                                         {
                                                                                                             if (MainMenuScreen.RandomNum.Equals(18L) == true)
                                                                                                             {
-                                                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A4R19;
+                                                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A6R19;
                                                                                                                 MainMenuScreen.RandomNum += 1L;
                                                                                                             }
                                                                                                             else
                                                                                                             {
                                                                                                                 if (MainMenuScreen.RandomNum.Equals(19L) == true)
                                                                                                                 {
-                                                                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A4R20;
+                                                                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A6R20;
                                                                                                                     MainMenuScreen.RandomNum += 1L;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
                                                                                                                     if (MainMenuScreen.RandomNum.Equals(20L) == true)
                                                                                                                     {
-                                                                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A4R21;
+                                                                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A6R21;
                                                                                                                         MainMenuScreen.RandomNum += 1L;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
                                                                                                                         if (MainMenuScreen.RandomNum.Equals(21L) == true)
                                                                                                                         {
-                                                                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A4R22;
+                                                                                                                            MainMenuScreen.ItemNumber = MainMenuScreen.A6R22;
                                                                                                                             MainMenuScreen.RandomNum += 1L;
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
                                                                                                                             if (MainMenuScreen.RandomNum.Equals(22L) == true)
                                                                                                                             {
-                                                                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A4R23;
+                                                                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A6R23;
                                                                                                                                 MainMenuScreen.RandomNum += 1L;
                                                                                                                             }
                                                                                                                             else
                                                                                                                             {
                                                                                                                                 if (MainMenuScreen.RandomNum.Equals(23L) == true)
                                                                                                                                 {
-                                                                                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A4R24;
+                                                                                                                                    MainMenuScreen.ItemNumber = MainMenuScreen.A6R24;
                                                                                                                                     MainMenuScreen.RandomNum += 1L;
                                                                                                                                 }
                                                                                                                                 else
                                                                                                                                 {
                                                                                                                                     if (MainMenuScreen.RandomNum.Equals(24L) == true)
                                                                                                                                     {
-                                                                                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A4R25;
+                                                                                                                                        MainMenuScreen.ItemNumber = MainMenuScreen.A6R25;
                                                                                                                                         MainMenuScreen.RandomNum += 1L;
                                                                                                                                     }
                                                                                                                                     else
@@ -1805,7 +1805,7 @@ namespace TORDELIO
                                                                                                                                             // any other value wraps round to area 0.
                                                                                                                                             if (MainMenuScreen.AutoProgress.Equals(0L) == true)
                                                                                                                                             {
-                                                                                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A4R26;
+                                                                                                                                                MainMenuScreen.ItemNumber = MainMenuScreen.A6R26;
                                                                                                                                                 // Back to 0 so that the next call starts area 5 over
                                                                                                                                                 // at position 0 instead of going back to area 0.
                                                                                                                                                 MainMenuScreen.RandomNum = 0L;

@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework.Media;
 using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Storage;
 using Microsoft.Xna.Framework.Input.Touch;
 
 namespace TORDELIO
@@ -49,9 +48,10 @@ namespace TORDELIO
                         else
                         {
                             // AutoProgress wraps from the first area back to the last one, area 5,
-                            // card 25.
+                            // card 25: 26, because the area 5 block below runs in this same call
+                            // and steps it back by one.
                             MainMenuScreen.Area = 5;
-                            MainMenuScreen.ItemNumber = 25;
+                            MainMenuScreen.ItemNumber = 26;
                         }
                     }
                     else

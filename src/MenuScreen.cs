@@ -52,6 +52,19 @@ namespace TORDELIO
             TransitionOffTime = TimeSpan.FromSeconds(0.5);
         }
 
+        /// <summary>
+        /// Adds one entry with empty text for each handler, in grid order.
+        /// </summary>
+        protected void AddMenuEntries(params EventHandler<PlayerIndexEventArgs>[] handlers)
+        {
+            foreach (EventHandler<PlayerIndexEventArgs> handler in handlers)
+            {
+                MenuEntry menuEntry = new MenuEntry("");
+                menuEntry.Selected += handler;
+                menuEntries.Add(menuEntry);
+            }
+        }
+
 		#endregion
 
 		#region Handle Input 

@@ -760,7 +760,7 @@ namespace TORDELIO
                 MainMenuScreen.A3R93 = 35;
                 MainMenuScreen.A3R94 = 19;
                 MainMenuScreen.A3R95 = 56;
-                MainMenuScreen.A3R96 = 87;
+                MainMenuScreen.A3R96 = 78;
                 MainMenuScreen.A3R97 = 11;
                 MainMenuScreen.A3R98 = 38;
                 MainMenuScreen.A3R99 = 81;
@@ -869,7 +869,7 @@ namespace TORDELIO
                 MainMenuScreen.A3R99 = 73;
                 MainMenuScreen.A3R100 = 26;
             }
-            if (MainMenuScreen.TheRandom == 3)
+            else if (MainMenuScreen.TheRandom == 3)
             {
                 MainMenuScreen.A3R01 = 100;
                 MainMenuScreen.A3R02 = 89;
@@ -1054,7 +1054,7 @@ namespace TORDELIO
                 MainMenuScreen.A3R78 = 64;
                 MainMenuScreen.A3R79 = 50;
                 MainMenuScreen.A3R80 = 38;
-                MainMenuScreen.A3R81 = 35;
+                MainMenuScreen.A3R81 = 75;
                 MainMenuScreen.A3R82 = 89;
                 MainMenuScreen.A3R83 = 3;
                 MainMenuScreen.A3R84 = 66;
@@ -1404,7 +1404,7 @@ namespace TORDELIO
                 MainMenuScreen.A3R16 = 23;
                 MainMenuScreen.A3R17 = 89;
                 MainMenuScreen.A3R18 = 71;
-                MainMenuScreen.A3R19 = 18;
+                MainMenuScreen.A3R19 = 28;
                 MainMenuScreen.A3R20 = 4;
                 MainMenuScreen.A3R21 = 5;
                 MainMenuScreen.A3R22 = 48;

@@ -40,7 +40,15 @@ namespace TORDELIO
             if (content == null)
                 content = new ContentManager(ScreenManager.Game.Services, "Content");
 
-            splashTexture = content.Load<Texture2D>("Overlays/sr2");
+            splashTexture = content.Load<Texture2D>(PictureName);
+        }
+
+        /// <summary>
+        /// The picture shown; SplashScreen3 shows its own.
+        /// </summary>
+        protected virtual string PictureName
+        {
+            get { return "Overlays/sr2"; }
         }
 
         public override void UnloadContent()
@@ -70,8 +78,16 @@ namespace TORDELIO
                 // Runs once the fade-out has fully finished, when TransitionPosition reaches
                 // exactly 1. The exact float comparison relies on the base class clamping the
                 // position to 1 at the end of the transition.
-                ScreenManager.AddScreen(new SplashScreen3(), null);
+                ShowNextScreen();
             }
+        }
+
+        /// <summary>
+        /// Runs once the fade-out has ended.
+        /// </summary>
+        protected virtual void ShowNextScreen()
+        {
+            ScreenManager.AddScreen(new SplashScreen3(), null);
         }
 
         public override void Draw(GameTime gameTime)
