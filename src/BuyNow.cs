@@ -73,30 +73,7 @@ namespace TORDELIO
 
             if (MainMenuScreen.Area.Equals(2))
             {
-
-                // In area 2 the starting item depends on CountBy: 0 gives 0, 1 gives 2, 2 gives 5,
-                // 3 gives 10, 4 gives 1; any other CountBy leaves ItemNumber unchanged.
-                if (MainMenuScreen.CountBy.Equals(0))
-                {
-                    MainMenuScreen.ItemNumber = 0;
-
-                }
-                else if (MainMenuScreen.CountBy.Equals(1))
-                {
-                    MainMenuScreen.ItemNumber = 2;
-                }
-                else if (MainMenuScreen.CountBy.Equals(2))
-                {
-                    MainMenuScreen.ItemNumber = 5;
-                }
-                else if (MainMenuScreen.CountBy.Equals(3))
-                {
-                    MainMenuScreen.ItemNumber = 10;
-                }
-                else if (MainMenuScreen.CountBy.Equals(4))
-                {
-                    MainMenuScreen.ItemNumber = 1;
-                }
+                FirstNumber();
             }
 
             if (MainMenuScreen.Area.Equals(3))
@@ -112,6 +89,37 @@ namespace TORDELIO
             if (MainMenuScreen.Area.Equals(5))
             {
                 MainMenuScreen.ItemNumber = 0;
+            }
+        }
+
+        /// <summary>
+        /// Puts the numbers area on the first card of the CountBy step; the pause menu's count by
+        /// entry uses it too.
+        /// </summary>
+        internal static void FirstNumber()
+        {
+            // In area 2 the starting item depends on CountBy: 0 gives 0, 1 gives 2, 2 gives 5,
+            // 3 gives 10, 4 gives 1; any other CountBy leaves ItemNumber unchanged.
+            if (MainMenuScreen.CountBy.Equals(0))
+            {
+                MainMenuScreen.ItemNumber = 0;
+
+            }
+            else if (MainMenuScreen.CountBy.Equals(1))
+            {
+                MainMenuScreen.ItemNumber = 2;
+            }
+            else if (MainMenuScreen.CountBy.Equals(2))
+            {
+                MainMenuScreen.ItemNumber = 5;
+            }
+            else if (MainMenuScreen.CountBy.Equals(3))
+            {
+                MainMenuScreen.ItemNumber = 10;
+            }
+            else if (MainMenuScreen.CountBy.Equals(4))
+            {
+                MainMenuScreen.ItemNumber = 1;
             }
         }
 

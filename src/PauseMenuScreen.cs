@@ -22,7 +22,7 @@ namespace TORDELIO
                            OptionsMenuScreen.ThemeMenuEntrySelected,
                            OptionsMenuScreen.AutoVoiceMenuEntrySelected,
                            OptionsMenuScreen.RandomMenuEntrySelected,
-                           OptionsMenuScreen.CountByMenuEntrySelected,
+                           CountByMenuEntrySelected,
                            OptionsMenuScreen.AutoProgressMenuEntrySelected,
                            OptionsMenuScreen.AutoPlayMenuEntrySelected,
                            OnCancel,
@@ -40,6 +40,19 @@ namespace TORDELIO
         void AreaMenuEntrySelected(object sender, PlayerIndexEventArgs e)
         {
             BuyNow.NextArea();
+        }
+
+        /// <summary>
+        /// The next count by step, as the options menu sets it; in the numbers area the card moves
+        /// to the step's first card, so the step helpers find it.
+        /// </summary>
+        void CountByMenuEntrySelected(object sender, PlayerIndexEventArgs e)
+        {
+            OptionsMenuScreen.CountByMenuEntrySelected(sender, e);
+            if (MainMenuScreen.Area.Equals(2))
+            {
+                BuyNow.FirstNumber();
+            }
         }
 
         /// <summary>

@@ -49,6 +49,27 @@ namespace TORDELIO.Tests
         }
 
         [Fact]
+        public void CountByEntryInTheNumbersAreaMovesToTheFirstCardOfTheNewStep()
+        {
+            Assert.True(Play(Script()));
+
+            IEnumerable Script()
+            {
+                yield return OpenArea(2);
+                yield return Press(Pad.B, 3);
+                yield return Pause();
+                yield return Press(Pad.Left);
+                yield return Press(Pad.A);
+                Assert.Equal(1, MainMenuScreen.CountBy);
+                yield return Press(Pad.Down);
+                yield return Press(Pad.A);
+                yield return Playing();
+                yield return Press(Pad.B);
+                Assert.Equal(4, MainMenuScreen.ItemNumber);
+            }
+        }
+
+        [Fact]
         public void SettingEntryChangesItsFieldAndCancelResumes()
         {
             Assert.True(Play(Script()));
