@@ -30,7 +30,7 @@ namespace TORDELIO
             // lands above it.
             if (MainMenuScreen.ItemNumber.Equals(0))
             {
-                spriteBatch.Draw(PColorB01, p1, Color.Black);
+                spriteBatch.Draw(PColorB01, p1, Color.White);
                 spriteBatch.Draw(T1PColor01, p2, Color.White);
             }
             if (MainMenuScreen.ItemNumber.Equals(1))

@@ -173,8 +173,8 @@ namespace TORDELIO
                         MainMenuScreen.menuselected = 7;
                     }
                 }
-                // Layout 1 maps 0-2 onto 5-7. Entries 3 and 4 both land on 7, because the bottom
-                // row is one cell shorter than the top.
+                // Layout 1 maps 0-3 onto 5-8, the reverse of up. Entry 4 lands on 7, because the
+                // bottom row is one cell shorter than the top.
                 if (MainMenuScreen.ispauseda == 1)
                 {
                     if (selectedEntry == 0)
@@ -197,9 +197,9 @@ namespace TORDELIO
                     }
                     if (selectedEntry == 3)
                     {
-                        selectedEntry = 7;
+                        selectedEntry = 8;
                         MainMenuScreen.MenuClick = 1;
-                        MainMenuScreen.menuselected = 7;
+                        MainMenuScreen.menuselected = 8;
                     }
 
 

@@ -1,4 +1,5 @@
 using System.Collections;
+using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.GamerServices;
 using Xunit;
 
@@ -6,6 +7,16 @@ namespace TORDELIO.Tests
 {
     public class CardTests : GameTest
     {
+        /// <summary>
+        /// The colour drawn so far this frame at (10, 10), where only a card's backdrop lies.
+        /// </summary>
+        Color BackdropPixel()
+        {
+            Color[] pixel = new Color[1];
+            Screens.GraphicsDevice.GetBackBufferData(new Rectangle(10, 10, 1, 1), pixel, 0, 1);
+            return pixel[0];
+        }
+
         [Fact]
         public void EachAreaTileOpensItsAreaAtTheFirstCard()
         {
@@ -18,6 +29,9 @@ namespace TORDELIO.Tests
                     yield return OpenArea(area);
                     Assert.Equal(area, MainMenuScreen.Area);
                     Assert.Equal(0, MainMenuScreen.ItemNumber);
+                    // The card's full-screen backdrop shows, not a black screen.
+                    yield return Until(() => Top.ScreenState == ScreenState.Active);
+                    Assert.NotEqual(0, BackdropPixel().R);
 
                     // Back to the main menu through the pause menu's last entry.
                     yield return Pause();
