@@ -214,7 +214,7 @@ namespace TORDELIO
         internal static void QuitToMainMenu(ScreenManager screenManager)
         {
             MainMenuScreen.menuselected = 0;
-            GameplayScreen.bobx = 1;
+            GameplayScreen.IsQuitting = 1;
 
 
             LoadingScreen.Load(screenManager, false, null,

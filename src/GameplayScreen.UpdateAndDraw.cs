@@ -477,7 +477,7 @@ namespace TORDELIO
                 else
                     pauseAlpha = Math.Max(pauseAlpha - 1f / 32, 0);
 
-                if (bobx == 1)
+                if (IsQuitting == 1)
                 {
                    
                     UnloadContent();
@@ -759,13 +759,13 @@ namespace TORDELIO
 
         #region Timing
         /// <summary>
-        /// Nothing is drawn once bobx is non-zero, because Update unloads content in that state.
+        /// Nothing is drawn once IsQuitting is non-zero, because Update unloads the content then.
         /// Draw order matters: the card first, then the on-screen buttons, then the fade, then the
         /// menu overlay. This keeps the overlay drawn on top of the fade and not darkened by it.
         /// </summary>
         public override void Draw(GameTime gameTime)
         {
-            if (bobx == 0)
+            if (IsQuitting == 0)
             {
                 ScreenManager.GraphicsDevice.Clear(ClearOptions.Target,
                    Color.Black, 0, 0);

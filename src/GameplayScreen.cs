@@ -50,9 +50,10 @@ namespace TORDELIO
         /// </summary>
         public static long Enabled;
         /// <summary>
-        /// Static and public, so any code in the program can change it between frames.
+        /// 1 once Buy Now or the pause menu quits to the main menu: Update then unloads the content
+        /// and Draw draws nothing. Each area tile sets it back to 0.
         /// </summary>
-        public static long bobx;
+        public static long IsQuitting;
         Texture2D Et01;
         Texture2D Et02;
         Texture2D DemoBackG;

@@ -337,7 +337,7 @@ namespace TORDELIO
 
             // Cleared before loading so the new GameplayScreen does not start with a value left
             // from a previous session.
-            GameplayScreen.bobx = 0;
+            GameplayScreen.IsQuitting = 0;
 
             LoadingScreen.Load(ScreenManager, true, e.PlayerIndex,
                        new GameplayScreen());
@@ -368,7 +368,7 @@ namespace TORDELIO
                 IsInTrialMode = 0;
             }
 
-            GameplayScreen.bobx = 0;
+            GameplayScreen.IsQuitting = 0;
 
             LoadingScreen.Load(ScreenManager, true, e.PlayerIndex,
                        new GameplayScreen());
@@ -428,7 +428,7 @@ namespace TORDELIO
                 IsInTrialMode = 0;
             }
 
-            GameplayScreen.bobx = 0;
+            GameplayScreen.IsQuitting = 0;
 
             LoadingScreen.Load(ScreenManager, true, e.PlayerIndex,
                        new GameplayScreen());
@@ -459,7 +459,7 @@ namespace TORDELIO
                 IsInTrialMode = 0;
             }
 
-            GameplayScreen.bobx = 0;
+            GameplayScreen.IsQuitting = 0;
 
             LoadingScreen.Load(ScreenManager, true, e.PlayerIndex,
                        new GameplayScreen());
@@ -490,7 +490,7 @@ namespace TORDELIO
                 IsInTrialMode = 0;
             }
 
-            GameplayScreen.bobx = 0;
+            GameplayScreen.IsQuitting = 0;
 
             LoadingScreen.Load(ScreenManager, true, e.PlayerIndex,
                        new GameplayScreen());
@@ -519,7 +519,7 @@ namespace TORDELIO
                 IsInTrialMode = 0;
             }
 
-            GameplayScreen.bobx = 0;
+            GameplayScreen.IsQuitting = 0;
 
             LoadingScreen.Load(ScreenManager, true, e.PlayerIndex,
                        new GameplayScreen());
