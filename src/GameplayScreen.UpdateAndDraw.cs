@@ -371,10 +371,7 @@ namespace TORDELIO
                 // once.
                 if (MainMenuScreen.IsDualNumber != 0)
                 {
-                    float timerDelay;
-                    
-                    timerDelay = (float)gameTime.ElapsedGameTime.TotalSeconds;
-                    timerX = timerX + timerDelay;
+                    timerX += (float)gameTime.ElapsedGameTime.TotalSeconds;
                     if (timerX >= TimeTargetX)
                     {
                         timerX = 0;
@@ -403,11 +400,8 @@ namespace TORDELIO
                 // had built up.
                 if (MainMenuScreen.AutoPlay == 1)
                 {
-                    float timerDelay;
-
-                    timerDelay = (float)gameTime.ElapsedGameTime.TotalSeconds;
-                    timer2 = timer2 + timerDelay;
-                    if (timer2 >= 2)
+                    timer2 += (float)gameTime.ElapsedGameTime.TotalSeconds;
+                    if (timer2 >= TimeTarget2)
                     {
                         timer2 = 0;
                         if (MainMenuScreen.OnRandom == 0)
@@ -424,11 +418,8 @@ namespace TORDELIO
                 }
                 if (MainMenuScreen.AutoPlay == 2)
                 {
-                    float timerDelay;
-
-                    timerDelay = (float)gameTime.ElapsedGameTime.TotalSeconds;
-                    timer3 = timer3 + timerDelay;
-                    if (timer3 >= 3)
+                    timer3 += (float)gameTime.ElapsedGameTime.TotalSeconds;
+                    if (timer3 >= TimeTarget3)
                     {
                         timer3 = 0;
                        
@@ -447,11 +438,8 @@ namespace TORDELIO
                 }
                 if (MainMenuScreen.AutoPlay == 3)
                 {
-                    float timerDelay;
-
-                    timerDelay = (float)gameTime.ElapsedGameTime.TotalSeconds;
-                    timer4 = timer4 + timerDelay;
-                    if (timer4 >= 4)
+                    timer4 += (float)gameTime.ElapsedGameTime.TotalSeconds;
+                    if (timer4 >= TimeTarget4)
                     {
                         timer4 = 0;
                         
@@ -494,10 +482,8 @@ namespace TORDELIO
                     {
                         if (MainMenuScreen.ItemNumber > 19)
                         {
-                            float timerDelayY;
-                            timerDelayY = (float)gameTime.ElapsedGameTime.TotalSeconds;
-                            timerD = timerD + timerDelayY;
-                            if (timerD >= 1f)
+                            timerD += (float)gameTime.ElapsedGameTime.TotalSeconds;
+                            if (timerD >= TimeTargetD)
                             {
                                 timerD = 0;
                                 Waiting = 0;
@@ -507,10 +493,8 @@ namespace TORDELIO
                         }
                         else
                         {
-                            float timerDelayX;
-                            timerDelayX = (float)gameTime.ElapsedGameTime.TotalSeconds;
-                            timer = timer + timerDelayX;
-                            if (timer >= 0.5f)
+                            timer += (float)gameTime.ElapsedGameTime.TotalSeconds;
+                            if (timer >= TimeTarget)
                             {
                                 timer = 0;
                                 Waiting = 0;
@@ -522,10 +506,8 @@ namespace TORDELIO
                     }
                     else
                     {
-                        float timerDelayX;
-                        timerDelayX = (float)gameTime.ElapsedGameTime.TotalSeconds;
-                        timer = timer + timerDelayX;
-                        if (timer >= 0.5f)
+                        timer += (float)gameTime.ElapsedGameTime.TotalSeconds;
+                        if (timer >= TimeTarget)
                         {
                             timer = 0;
                             Waiting = 0;
@@ -577,11 +559,9 @@ namespace TORDELIO
             // accepted. Manual stepping, repeat and buy-now are ignored.
             if (MainMenuScreen.AutoPlay == 0)
             {
-                bool gamePadDisconnected;
-
                 // Losing a controller that was connected pauses the game, the same as pressing
                 // pause. This check applies only when auto-play is off.
-                gamePadDisconnected = !gamePadState.IsConnected && input.GamePadWasConnected[playerIndex];
+                bool gamePadDisconnected = !gamePadState.IsConnected && input.GamePadWasConnected[playerIndex];
                 if (input.IsPauseGame(ControllingPlayer) || gamePadDisconnected)
                 {
                     ScreenManager.AddScreen(new PauseMenuScreen(), ControllingPlayer);

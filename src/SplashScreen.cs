@@ -14,9 +14,6 @@ namespace TORDELIO
     class SplashScreen : GameScreen
     {
         ContentManager content;
-        /// <summary>
-        /// Timer check below uses the literal 2.00f, so changing this constant alone has no effect.
-        /// </summary>
         private const float timeToStayOnScreen = 2.00f;
         private Texture2D splashTexture;
         float timer = 0.0f;
@@ -48,11 +45,9 @@ namespace TORDELIO
             // two seconds.
             if (ScreenState == ScreenState.Active)
             {
-                float elapsedTime = (float)gameTime.ElapsedGameTime.TotalSeconds;
+                timer += (float)gameTime.ElapsedGameTime.TotalSeconds;
 
-                timer += elapsedTime;
-
-                if (timer >= 2.00f)
+                if (timer >= timeToStayOnScreen)
                 {
                     this.ExitScreen();
                 }

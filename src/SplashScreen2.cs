@@ -63,8 +63,7 @@ namespace TORDELIO
 
             if (ScreenState == ScreenState.Active)
             {
-                float elapsed = (float)gameTime.ElapsedGameTime.TotalSeconds;
-                timer += elapsed;
+                timer += (float)gameTime.ElapsedGameTime.TotalSeconds;
 
                 if (timer >= timeToStayOnScreen)
                 {
