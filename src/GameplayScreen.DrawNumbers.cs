@@ -27,7 +27,7 @@ namespace TORDELIO
 			spriteBatch.Begin();
 			// The backgrounds are drawn from the screen origin, so each one is expected to cover
 			// the screen.
-			Vector2 LNumberBlock1Loc = new Vector2(0.0f, 0.0f);
+			Vector2 BackgroundLoc = new Vector2(0.0f, 0.0f);
 			// Top-left of the number block. The 100 image in both themes is also placed here.
 			Vector2 LNumberBlockLoc = new Vector2(220, 40);
 			// The tens digit for 10 to 99 sits 25 pixels right of and 12 pixels below the block's
@@ -47,7 +47,7 @@ namespace TORDELIO
 			{
 				// Theme 1 background is drawn untinted and first in the batch, so everything after
 				// it is layered above it.
-				spriteBatch.Draw(T1Background, LNumberBlock1Loc, Color.White);
+				spriteBatch.Draw(T1Background, BackgroundLoc, Color.White);
 			}
        		
 			#endregion 1
@@ -58,7 +58,7 @@ namespace TORDELIO
 			{
 				// Theme 2 background. It is drawn before the number region for the same layering
 				// reason as theme 1.
-				spriteBatch.Draw(T2Background, LNumberBlock1Loc, Color.White);
+				spriteBatch.Draw(T2Background, BackgroundLoc, Color.White);
  
 			}
 			#endregion	

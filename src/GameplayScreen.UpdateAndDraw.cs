@@ -737,7 +737,7 @@ namespace TORDELIO
             }
         }
 
-        #region Timing
+        #region Draw
         /// <summary>
         /// Nothing is drawn once IsQuitting is non-zero, because Update unloads the content then.
         /// Draw order matters: the card first, then the on-screen buttons, then the fade, then the
