@@ -295,10 +295,8 @@ namespace TORDELIO
             {
                 Vector2 Demo = new Vector2(85, 120);
                 spriteBatch.Draw(Demo1, Demo, Color.White);
-                // Inside this block Demo2 is a local position that hides the Demo2 texture field,
-                // so the draw below uses Demo1 at that position.
-                Vector2 Demo2 = new Vector2(720, 120);
-                spriteBatch.Draw(Demo1, Demo2, Color.White);
+                Vector2 Demo2Pos = new Vector2(720, 120);
+                spriteBatch.Draw(Demo1, Demo2Pos, Color.White);
             }else{
                 // Here the full-version marker sits at x 85 and 720, while the main menu draws it
                 // at x 45 and 713.
@@ -338,8 +336,8 @@ namespace TORDELIO
             {
                 Vector2 Demo = new Vector2(85, 120);
                 spriteBatch.Draw(Demo1, Demo, Color.White);
-                Vector2 Demo2 = new Vector2(720, 120);
-                spriteBatch.Draw(Demo1, Demo2, Color.White);
+                Vector2 Demo2Pos = new Vector2(720, 120);
+                spriteBatch.Draw(Demo1, Demo2Pos, Color.White);
             }else{
                 Vector2 Demo = new Vector2(45, 120);
                 spriteBatch.Draw(Demo2, Demo, Color.White);
