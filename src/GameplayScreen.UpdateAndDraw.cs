@@ -552,7 +552,6 @@ namespace TORDELIO
             // Look up inputs for the active player profile.
             int playerIndex = (int)ControllingPlayer.Value;
 
-            KeyboardState keyboardState = input.CurrentKeyboardStates[playerIndex];
             GamePadState gamePadState = input.CurrentGamePadStates[playerIndex];
 
             // While auto-play is on, only pause, the menu-button toggle and the theme toggle are
